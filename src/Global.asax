@@ -1,0 +1,1 @@
+<%@ Application Inherits="Garrevan.PO.MVC.MvcApplication" Language="C#" %>
