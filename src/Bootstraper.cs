@@ -133,16 +133,13 @@ namespace IoC
         /// <summary>
         /// Alternative setup in which every component is created once and shared by all requests
         /// and threads for the life of the container. That includes the single
-        /// PortalOperacoesContext, so every repository that takes it shares that one instance. This
-        /// method has no open generic registrations and no controller registration. Any type that
-        /// asks for IRepositoryBase or IServiceBase, or any controller resolved through the
-        /// container, depends on Simple Injector being able to build it without an explicit
-        /// registration; otherwise Verify or resolution fails.
+        /// PortalOperacoesContext, so every repository that takes it shares that one instance.
         /// </summary>
         public static void RegisterSingleton(Container container)
         {
             //Bootstrapper da camada Infra.Data
             container.RegisterSingleton<PortalOperacoesContext>(() => new PortalOperacoesContext());
+            container.RegisterSingleton(typeof(IRepositoryBase<>), typeof(RepositoryBase<>));
             // Singleton repositories keep the first instance they build, and with it whatever they
             // were constructed with, for as long as the container exists.
             container.RegisterSingleton<IUsuarioRepository, UsuarioRepository>();
@@ -171,6 +168,7 @@ namespace IoC
             container.RegisterSingleton<IIntegrantesProjetoRepository, IntegrantesProjetoRepository>();
             container.RegisterSingleton<IProjetoDocumentoRepository, ProjetoDocumentoRepository>();
             //Bootstrapper da camada Domain
+            container.RegisterSingleton(typeof(IServiceBase<>), typeof(ServiceBase<>));
             container.RegisterSingleton<IUsuarioService, UsuarioService>();
             container.RegisterSingleton<IPerfilService, PerfilService>();
             container.RegisterSingleton<IPostService, PostService>();
@@ -222,6 +220,8 @@ namespace IoC
             container.RegisterSingleton<IProjetoStatusAppService, ProjetoStatusAppService>();
             container.RegisterSingleton<IIntegrantesProjetoAppService, IntegrantesProjetoAppService>();
             container.RegisterSingleton<IProjetoDocumentoAppService, ProjetoDocumentoAppService>();
+            //Bootstrapper da camada MVC
+            container.RegisterMvcControllers(Assembly.GetExecutingAssembly());
 
             //Para previnir erros
             container.Verify();

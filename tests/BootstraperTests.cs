@@ -39,5 +39,18 @@ namespace Garrevan.PO.Tests
                 Assert.NotSame(context, resolver.GetService(typeof(PortalOperacoesContext)));
             }
         }
+
+        [Fact]
+        public void RegisterSingletonServesTheSameServiceTypesOnce()
+        {
+            var container = new Container();
+            Bootstraper.RegisterSingleton(container);
+            var resolver = DependencyResolver.Current;
+
+            var appService = resolver.GetService(typeof(IProjetoAppService));
+            Assert.IsType<ProjetoAppService>(appService);
+            Assert.Same(appService, resolver.GetService(typeof(IProjetoAppService)));
+            Assert.IsType<ServiceBase<Usuario>>(resolver.GetService(typeof(IServiceBase<Usuario>)));
+        }
     }
 }
